@@ -15,8 +15,10 @@ namespace PowerScript.Tests
                 .Select(field => (string)field.GetValue(null))
                 .ToList();
 
+            var eventPath = new Regex(@"^event:/([^/\s]+/)+[^/\s]+$");
+
             Assert.NotEmpty(paths);
-            Assert.All(paths, path => Assert.Matches(new Regex(@"^event:/([^/\s]+/)+[^/\s]+$"), path));
+            Assert.All(paths, path => Assert.Matches(eventPath, path));
             Assert.Empty(paths.GroupBy(path => path).Where(group => group.Count() > 1).Select(group => group.Key));
         }
     }
